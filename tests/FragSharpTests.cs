@@ -42,7 +42,7 @@ namespace FragSharpTests
         {
             string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(Path.Combine(root, "FragSharpShaders"));
-            foreach (string file in Directory.GetFiles("Content/FragSharpShaders").Where(file => !file.EndsWith("MakeSymmetric_type=1.xnb")))
+            foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "Content/FragSharpShaders")).Where(file => !file.EndsWith("MakeSymmetric_type=1.xnb")))
                 File.Copy(file, Path.Combine(root, "FragSharpShaders", Path.GetFileName(file)));
             device.Run(() =>
             {
