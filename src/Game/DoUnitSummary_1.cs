@@ -94,11 +94,11 @@ namespace Game
 
       // The listed player values are about 0.0039 apart, so a .001 tolerance matches at most one
       // of them while absorbing float rounding.
-      if (abs((float)(player - 0f)) < .001 && only_selected == true)
+      if (abs(player - 0f) < .001 && only_selected == true)
       {
         effect = CompiledEffect_player_0_only_selected_true;
       }
-      else if (abs((float)(player - 0f)) < .001 && only_selected == false)
+      else if (abs(player - 0f) < .001 && only_selected == false)
       {
         effect = CompiledEffect_player_0_only_selected_false;
       }

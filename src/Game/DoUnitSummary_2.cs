@@ -91,11 +91,11 @@ namespace Game
 
       // A .001 tolerance is well under the roughly 0.0039 gap between player values, so rounding
       // still selects a single effect.
-      if (abs((float)(player - 0f)) < .001 && only_selected == true)
+      if (abs(player - 0f) < .001 && only_selected == true)
       {
         effect = CompiledEffect_player_0_only_selected_true;
       }
-      else if (abs((float)(player - 0f)) < .001 && only_selected == false)
+      else if (abs(player - 0f) < .001 && only_selected == false)
       {
         effect = CompiledEffect_player_0_only_selected_false;
       }
